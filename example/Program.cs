@@ -1,5 +1,4 @@
-// The Unity host's part.
-using System;
+// The host's part.
 using Rooster;
 using UnityEngine;
 

@@ -69,12 +69,14 @@ public class PauseManager : SingletonGame<PauseManager> {
 
 	public void OnClickRestart()
 	{
+		Time.timeScale = 1;
 		AdsManager.Instance.ShowInterestitial();
 		Application.LoadLevel("MainGameScene");
 	}
 
 	public void OnClickMenu()
 	{
+		Time.timeScale = 1;
 		Application.LoadLevel("MenuGameScene");
 	}
 	

@@ -1,5 +1,4 @@
 // Stand-ins for DOTween and NGUI; 2D Toolkit, ads and Google+ show nothing.
-using System;
 using UnityEngine;
 
 namespace DG.Tweening
@@ -13,10 +12,6 @@ namespace DG.Tweening
 }
 public class UILabel { public string text; }
 public class tk2dSpriteAnimator : MonoBehaviour { public void Play() { } }
-public class AdsManager {
-	public static AdsManager Instance = new();
-	public int interstitials;
-	public void ShowInterestitial() { interstitials++; }
-}
+public class AdsManager { public static AdsManager Instance = new(); public int interstitials; public void ShowInterestitial() { interstitials++; } }
 public class AdmobManager { public static AdmobManager Instance = new(); public void HideBanner() { } }
 public static class GooglePlus2x { public static void showGooglePlus(string packageName) { } }

@@ -1,14 +1,10 @@
-// Stand-in for the Unity engine, on a clock that the host moves.
-using System;
+// Stand-in for the Unity engine.
 using System.Collections;
-using System.Collections.Generic;
-using System.Linq;
 using System.Reflection;
 
 namespace UnityEngine;
 
-public struct Vector3(float x, float y, float z) {
-	public float x = x, y = y, z = z;
+public record struct Vector3(float x, float y, float z) {
 	public static Vector3 zero = new(0, 0, 0), one = new(1, 1, 1);
 	public static Vector3 operator *(Vector3 a, float d) { return new(a.x * d, a.y * d, a.z * d); }
 }
